@@ -31,6 +31,7 @@ namespace Virtual.OE
                 {
                     lblReciver.Text = dt.Rows[0]["c_addressee"].ToString();
                     lblSender.Text = dt.Rows[0]["c_sender"].ToString();
+                    lblCopy.Text = dt.Rows[0]["c_copyfor"].ToString();
                     lblTitle.Text = dt.Rows[0]["c_emailtopic"].ToString();
                     string content = dt.Rows[0]["m_emailcont"].ToString().Trim();
                     string accessories = dt.Rows[0]["C_Accessories"].ToString().Trim();
@@ -73,9 +74,9 @@ namespace Virtual.OE
             if (args != null && args.Button == MouseButtons.Right)
             {
                 Control c = sender as Control;
-                // Sums the offsets of the control and its two ancestors, then adds the control's
+                // Sums the offsets of the control and its three ancestors, then adds the control's
                 // height so the menu opens under it.
-                Point p = new Point(c.Location.X + c.Parent.Location.X + c.Parent.Parent.Location.X, c.Location.Y + c.Parent.Location.Y + c.Parent.Parent.Location.Y + c.Height);
+                Point p = new Point(c.Location.X + c.Parent.Location.X + c.Parent.Parent.Location.X + c.Parent.Parent.Parent.Location.X, c.Location.Y + c.Parent.Location.Y + c.Parent.Parent.Location.Y + c.Parent.Parent.Parent.Location.Y + c.Height);
                 Point p1 = this.PointToScreen(p);
                 this.contextMenuStrip1.Show(p1);
             }
