@@ -15,13 +15,15 @@ namespace Virtual.OE
         OleDbConnection Connection { get; set; }
         /// <summary>
         /// Loads the one tbl_inbox row whose c_emailtopic equals recno, with null sent as an empty
-        /// string. If no row or several rows match, the labels and body stay empty and the
-        /// attachment strip stays visible.
+        /// string. If there is no connection, or no row or several rows match, the labels and body
+        /// stay empty and the attachment strip stays visible.
         /// </summary>
         public FrmMail(string recno, OleDbConnection connection=null)
         {
             this.Connection = connection;
             InitializeComponent();
+            if (this.Connection == null)
+                return;
             using (var cmd = this.Connection.CreateCommand())
             {
                 cmd.CommandText = "select * from tbl_inbox where c_emailtopic=?";
@@ -35,9 +37,9 @@ namespace Virtual.OE
                     lblTitle.Text = dt.Rows[0]["c_emailtopic"].ToString();
                     string content = dt.Rows[0]["m_emailcont"].ToString().Trim();
                     string accessories = dt.Rows[0]["C_Accessories"].ToString().Trim();
-                    // A body that starts with { and ends with } is loaded as RTF markup. Anything
-                    // else is shown as plain text.
-                    if (content.StartsWith("{") && content.EndsWith("}"))
+                    // A body that starts with {\rtf and ends with } is loaded as RTF markup.
+                    // Anything else is shown as plain text.
+                    if (content.StartsWith(@"{\rtf") && content.EndsWith("}"))
                     {
                         richTextBox2.Rtf = content;
                     }
@@ -84,10 +86,10 @@ namespace Virtual.OE
 
         private void 另存为ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            saveFileDialog1.ShowDialog();
-            if (!String.IsNullOrEmpty(saveFileDialog1.FileName))
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK && !String.IsNullOrEmpty(saveFileDialog1.FileName))
             {
                 FileStream fs = File.Create(saveFileDialog1.FileName);
+                fs.Close();
             }
         }
 

@@ -19,10 +19,10 @@ namespace Virtual.OE
         /// </summary>
         private void BtnSend_Click(object sender, EventArgs e)
         {
-            FrmSend frm = new FrmSend();
+            using (FrmSend frm = new FrmSend())
             using (OleDbCommand cmd = this.Connection.CreateCommand())
             {
-                // If the insert throws, frm is not closed and this form stays open.
+                // If the insert throws, frm is still closed, and this form stays open.
                 frm.Show();
                 cmd.CommandText = "insert into tbl_outemail(c_sender,c_addressee,c_copyfor,c_emailtopic,m_emailcont,c_accessories) values(?,?,?,?,?,?)";
                 cmd.Parameters.AddWithValue("@sender", "exam ");
@@ -32,8 +32,8 @@ namespace Virtual.OE
                 cmd.Parameters.AddWithValue("@content", richContent.Rtf + " ");
                 cmd.Parameters.AddWithValue("@accessories", richAttach.Text + " ");
                 cmd.ExecuteNonQuery();
+                frm.Close();
             }
-            frm.Close();
             this.Close();
         }
 
@@ -48,9 +48,9 @@ namespace Virtual.OE
 
         private void BtnAttachment_Click(object sender, EventArgs e)
         {
-            openFileDialog1.ShowDialog();
+            var result = openFileDialog1.ShowDialog();
             var file = openFileDialog1.FileName;
-            if (!String.IsNullOrEmpty(file))
+            if (result == DialogResult.OK && !String.IsNullOrEmpty(file))
             {
                 // Each path is followed by ";", e.g. "C:\a.txt;C:\b.txt;".
                 richAttach.AppendText(file+";");

@@ -69,13 +69,15 @@ namespace Virtual.OE.Tests
             typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
         }
 
-        [Fact]
-        public void ReadingAMailFillsTheLabelsBodyAndAttachments()
+        [Theory]
+        [InlineData("Hi Bob")]
+        [InlineData("{Hi Bob}")]
+        public void ReadingAMailFillsTheLabelsBodyAndAttachments(string body)
         {
-            var frm = OpenMail("Hi Bob", "a.txt;b.txt;");
+            var frm = OpenMail(body, "a.txt;b.txt;");
 
             Assert.Equal(new[] { "alice", "bob", "carol", "Hello" }, new[] { "lblSender", "lblReciver", "lblCopy", "lblTitle" }.Select(n => Find<Label>(frm, n).Text));
-            Assert.Equal("Hi Bob", Find<RichTextBox>(frm, "richTextBox2").Text);
+            Assert.Equal(body, Find<RichTextBox>(frm, "richTextBox2").Text);
             Assert.Equal(new[] { "a.txt", "b.txt" }, Find<FlowLayoutPanel>(frm, "flowLayoutPanel1").Controls.Cast<MailAttach>().Select(a => a.FileName));
             Assert.True(Find<Panel>(frm, "panel3").Visible);
         }
@@ -90,10 +92,12 @@ namespace Virtual.OE.Tests
             Assert.False(Find<Panel>(frm, "panel3").Visible);
         }
 
-        [Fact]
-        public void NothingIsLoadedWhenNoMailHasTheSubject()
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void NothingIsLoadedWhenNoMailHasTheSubjectOrThereIsNoConnection(bool connected)
         {
-            var frm = new FrmMail("Nothing", connection);
+            var frm = connected ? new FrmMail("Nothing", connection) : new FrmMail("Nothing");
             frm.Show();
 
             Assert.Equal("", Find<Label>(frm, "lblSender").Text);
