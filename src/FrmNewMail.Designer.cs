@@ -35,7 +35,7 @@ namespace Virtual.OE
             this.richAttach = new System.Windows.Forms.RichTextBox();
             this.txtTitle = new System.Windows.Forms.TextBox();
             this.txtCopy = new System.Windows.Forms.TextBox();
-            this.txtSender = new System.Windows.Forms.TextBox();
+            this.txtReceiver = new System.Windows.Forms.TextBox();
             this.panel3 = new System.Windows.Forms.Panel();
             this.BtnSend = new System.Windows.Forms.Button();
             this.richContent = new System.Windows.Forms.RichTextBox();
@@ -76,7 +76,7 @@ namespace Virtual.OE
             this.panel2.Controls.Add(this.richAttach);
             this.panel2.Controls.Add(this.txtTitle);
             this.panel2.Controls.Add(this.txtCopy);
-            this.panel2.Controls.Add(this.txtSender);
+            this.panel2.Controls.Add(this.txtReceiver);
             this.panel2.Controls.Add(this.panel3);
             this.panel2.Dock = global::System.Windows.Forms.DockStyle.Top;
             this.panel2.Location = new global::System.Drawing.Point(0, 139);
@@ -111,13 +111,13 @@ namespace Virtual.OE
             this.txtCopy.Size = new global::System.Drawing.Size(662, 21);
             this.txtCopy.TabIndex = 2;
             // 
-            // txtSender
+            // txtReceiver
             // 
-            this.txtSender.Anchor = global::System.Windows.Forms.AnchorStyles.Left | global::System.Windows.Forms.AnchorStyles.Right;
-            this.txtSender.Location = new global::System.Drawing.Point(175, 17);
-            this.txtSender.Name = "txtSender";
-            this.txtSender.Size = new global::System.Drawing.Size(662, 21);
-            this.txtSender.TabIndex = 1;
+            this.txtReceiver.Anchor = global::System.Windows.Forms.AnchorStyles.Left | global::System.Windows.Forms.AnchorStyles.Right;
+            this.txtReceiver.Location = new global::System.Drawing.Point(175, 17);
+            this.txtReceiver.Name = "txtReceiver";
+            this.txtReceiver.Size = new global::System.Drawing.Size(662, 21);
+            this.txtReceiver.TabIndex = 1;
             // 
             // panel3
             // 
@@ -177,7 +177,7 @@ namespace Virtual.OE
         private System.Windows.Forms.Panel panel3;
         private System.Windows.Forms.TextBox txtTitle;
         private System.Windows.Forms.TextBox txtCopy;
-        private System.Windows.Forms.TextBox txtSender;
+        private System.Windows.Forms.TextBox txtReceiver;
         private System.Windows.Forms.RichTextBox richContent;
         private System.Windows.Forms.RichTextBox richAttach;
         private System.Windows.Forms.Button BtnAttachment;

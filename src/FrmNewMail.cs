@@ -26,7 +26,7 @@ namespace Virtual.OE
                 frm.Show();
                 cmd.CommandText = "insert into tbl_outemail(c_sender,c_addressee,c_copyfor,c_emailtopic,m_emailcont,c_accessories) values(?,?,?,?,?,?)";
                 cmd.Parameters.AddWithValue("@sender", "exam ");
-                cmd.Parameters.AddWithValue("@addressee", txtSender.Text + " ");
+                cmd.Parameters.AddWithValue("@addressee", txtReceiver.Text + " ");
                 cmd.Parameters.AddWithValue("@copyfor", txtCopy.Text + " ");
                 cmd.Parameters.AddWithValue("@topic", txtTitle.Text + " ");
                 cmd.Parameters.AddWithValue("@content", richContent.Rtf + " ");
@@ -37,7 +37,7 @@ namespace Virtual.OE
             this.Close();
         }
 
-        public string Reciever { get { return txtSender.Text; } set { txtSender.Text = value; } }
+        public string Reciever { get { return txtReceiver.Text; } set { txtReceiver.Text = value; } }
         public string CopyTo { get { return txtCopy.Text; } set { txtCopy.Text=value; } }
         public string Title { get { return txtTitle.Text;} set { txtTitle.Text = value; } }
         /// <summary>
