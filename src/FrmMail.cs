@@ -14,11 +14,11 @@ namespace Virtual.OE
     {
         OleDbConnection Connection { get; set; }
         /// <summary>
-        /// Loads the one tbl_inbox row whose c_emailtopic equals recno, with null sent as an empty
+        /// Loads the one tbl_inbox row whose c_emailtopic equals topic, with null sent as an empty
         /// string. If there is no connection, or no row or several rows match, the labels and body
         /// stay empty and the attachment strip stays visible.
         /// </summary>
-        public FrmMail(string recno, OleDbConnection connection=null)
+        public FrmMail(string topic, OleDbConnection connection=null)
         {
             this.Connection = connection;
             InitializeComponent();
@@ -27,7 +27,7 @@ namespace Virtual.OE
             using (var cmd = this.Connection.CreateCommand())
             {
                 cmd.CommandText = "select * from tbl_inbox where c_emailtopic=?";
-                cmd.Parameters.AddWithValue("@topic", recno ?? string.Empty);
+                cmd.Parameters.AddWithValue("@topic", topic ?? string.Empty);
                 DataTable dt = DBHelper.FillDataSet(DBHelper.CreateDataAdapter(cmd), DBHelper.DisposeChain.Adapter).Tables[0];
                 if (dt.Rows.Count == 1)
                 {
