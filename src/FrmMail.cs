@@ -49,20 +49,20 @@ namespace Virtual.OE
                     }
                     // Blank segments are dropped, so "a.txt;b.txt;" yields two attachments. If
                     // none remain, the attachment strip is hidden.
-                    var summary = accessories.Split(';').Where(o => { return o.Trim() != ""; });
-                    if (summary.Count() == 0)
+                    var attachments = accessories.Split(';').Where(o => { return o.Trim() != ""; });
+                    if (attachments.Count() == 0)
                     {
                         panel3.Visible = false;
                     }
-                    foreach (var item in summary)
+                    foreach (var item in attachments)
                     {
                         if (item.Trim() == "")
                             continue;
-                        var mail = new MailAttach() { FileName = item };
+                        var attachment = new MailAttach() { FileName = item };
                         // Every attachment control shares one handler, which opens the context
                         // menu for that control.
-                        mail.ClickEvent += new EventHandler(Btn_Click);
-                        flowLayoutPanel1.Controls.Add(mail);
+                        attachment.ClickEvent += new EventHandler(Btn_Click);
+                        flowLayoutPanel1.Controls.Add(attachment);
                     }  
                 }
             }
