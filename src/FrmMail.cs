@@ -79,8 +79,7 @@ namespace Virtual.OE
                 // Sums the offsets of the control and its three ancestors, then adds the control's
                 // height so the menu opens under it.
                 Point p = new Point(c.Location.X + c.Parent.Location.X + c.Parent.Parent.Location.X + c.Parent.Parent.Parent.Location.X, c.Location.Y + c.Parent.Location.Y + c.Parent.Parent.Location.Y + c.Parent.Parent.Parent.Location.Y + c.Height);
-                Point p1 = this.PointToScreen(p);
-                this.contextMenuStrip1.Show(p1);
+                this.contextMenuStrip1.Show(this.PointToScreen(p));
             }
         }
 
