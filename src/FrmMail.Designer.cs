@@ -50,8 +50,8 @@ namespace Virtual.OE
             this.richTextBox2 = new System.Windows.Forms.RichTextBox();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.预览ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.打开ToolStripMenuItem = new System.Windows.Forms.ToolStripSeparator();
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
+            this.打印ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.快速打印ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.另存为ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.保存所有附件ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -246,8 +246,8 @@ namespace Virtual.OE
             // 
             this.contextMenuStrip1.Items.AddRange(new global::System.Windows.Forms.ToolStripItem[] {
             this.预览ToolStripMenuItem,
-            this.打开ToolStripMenuItem,
-            this.toolStripMenuItem1,
+            this.toolStripSeparator3,
+            this.打印ToolStripMenuItem,
             this.快速打印ToolStripMenuItem,
             this.另存为ToolStripMenuItem,
             this.保存所有附件ToolStripMenuItem,
@@ -265,16 +265,16 @@ namespace Virtual.OE
             this.预览ToolStripMenuItem.Size = new global::System.Drawing.Size(166, 22);
             this.预览ToolStripMenuItem.Text = "预览(&P)";
             // 
-            // 打开ToolStripMenuItem
+            // toolStripSeparator3
             // 
-            this.打开ToolStripMenuItem.Name = "打开ToolStripMenuItem";
-            this.打开ToolStripMenuItem.Size = new global::System.Drawing.Size(163, 6);
+            this.toolStripSeparator3.Name = "toolStripSeparator3";
+            this.toolStripSeparator3.Size = new global::System.Drawing.Size(163, 6);
             // 
-            // toolStripMenuItem1
+            // 打印ToolStripMenuItem
             // 
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new global::System.Drawing.Size(166, 22);
-            this.toolStripMenuItem1.Text = "打印(&O)";
+            this.打印ToolStripMenuItem.Name = "打印ToolStripMenuItem";
+            this.打印ToolStripMenuItem.Size = new global::System.Drawing.Size(166, 22);
+            this.打印ToolStripMenuItem.Text = "打印(&O)";
             // 
             // 快速打印ToolStripMenuItem
             // 
@@ -361,8 +361,8 @@ namespace Virtual.OE
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private System.Windows.Forms.ToolStripMenuItem 预览ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripSeparator 打开ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
+        private System.Windows.Forms.ToolStripMenuItem 打印ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 快速打印ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 另存为ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 保存所有附件ToolStripMenuItem;
